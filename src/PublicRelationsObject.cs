@@ -32,17 +32,13 @@ namespace AdvertisementBanner
 	using Eco.Gameplay.Housing;
 	using Eco.Gameplay.Minimap;
 	using Eco.Gameplay.Modules;
-	using Eco.Gameplay.Objects;
 	using Eco.Gameplay.Property;
 	using Eco.Shared;
-	using Eco.Shared.Math;
 	using Eco.Shared.Networking;
 	using Eco.Gameplay.Pipes.LiquidComponents;
 	using Eco.Gameplay.Pipes.Gases;
 	using Eco.Simulation.Time;
 	using Eco.World;
-	using Eco.World.Blocks;
-	using System;
 	using Eco.Gameplay.Systems.TextLinks;
 
     /// <summary>
